@@ -1,0 +1,6 @@
+namespace BigDropDownList
+{
+    public class sysdiagram
+    {
+    }
+}
