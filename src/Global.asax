@@ -1,0 +1,1 @@
+<%@ Application Inherits="BigDropDownList.MvcApplication" Language="C#" %>
